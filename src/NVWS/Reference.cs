@@ -862,4 +862,159 @@ namespace VkladoveFormulareWSUI.NVWS {
             }
         }
     }
+
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="CompressionType", Namespace="http://katastr.cuzk.cz/nv/types/v3.2")]
+    public enum CompressionType : int {
+        
+        [global::System.Runtime.Serialization.EnumMemberAttribute()]
+        NONE = 0,
+        
+        [global::System.Runtime.Serialization.EnumMemberAttribute()]
+        ZIP = 1,
+    }
+
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="ZalozNavrhStatusType", Namespace="http://katastr.cuzk.cz/nv/types/v3.2")]
+    public enum ZalozNavrhStatusType : int {
+        
+        [global::System.Runtime.Serialization.EnumMemberAttribute()]
+        OK = 0,
+        
+        [global::System.Runtime.Serialization.EnumMemberAttribute()]
+        CHYBA = 1,
+    }
+
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="SmazNavrhStatusType", Namespace="http://katastr.cuzk.cz/nv/types/v3.2")]
+    public enum SmazNavrhStatusType : int {
+        
+        [global::System.Runtime.Serialization.EnumMemberAttribute()]
+        OK = 0,
+        
+        [global::System.Runtime.Serialization.EnumMemberAttribute()]
+        CHYBA = 1,
+    }
+
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="OdesliNavrhStatusType", Namespace="http://katastr.cuzk.cz/nv/types/v3.2")]
+    public enum OdesliNavrhStatusType : int {
+        
+        [global::System.Runtime.Serialization.EnumMemberAttribute()]
+        OK = 0,
+        
+        [global::System.Runtime.Serialization.EnumMemberAttribute()]
+        CHYBA = 1,
+    }
+
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="VratNavrhPdfStatusType", Namespace="http://katastr.cuzk.cz/nv/types/v3.2")]
+    public enum VratNavrhPdfStatusType : int {
+        
+        [global::System.Runtime.Serialization.EnumMemberAttribute()]
+        OK = 0,
+        
+        [global::System.Runtime.Serialization.EnumMemberAttribute()]
+        CHYBA = 1,
+    }
+
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="VysledekKontrolyStatusType", Namespace="http://katastr.cuzk.cz/nv/types/v3.2")]
+    public enum VysledekKontrolyStatusType : int {
+        
+        [global::System.Runtime.Serialization.EnumMemberAttribute()]
+        OK = 0,
+        
+        [global::System.Runtime.Serialization.EnumMemberAttribute()]
+        CHYBA = 1,
+    }
+
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.CollectionDataContractAttribute(Name="ValidacniChybyType", Namespace="http://katastr.cuzk.cz/nv/types/v3.2", ItemName="chyba")]
+    [global::System.SerializableAttribute()]
+    public class ValidacniChybyType : global::System.Collections.Generic.List<string> {
+    }
+
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.SerializableAttribute()]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="OverNavrhResponseType", Namespace="http://katastr.cuzk.cz/nv/types/v3.2")]
+    public partial class OverNavrhResponseType : BaseResponseType {
+        
+        private VysledekKontrolyStatusType stavField;
+        
+        [global::System.Runtime.Serialization.OptionalField()]
+        private ValidacniChybyType validacniChybyField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public VysledekKontrolyStatusType stav {
+            get {
+                return this.stavField;
+            }
+            set {
+                if ((this.stavField.Equals(value) != true)) {
+                    this.stavField = value;
+                    this.RaisePropertyChanged("stav");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        public ValidacniChybyType validacniChyby {
+            get {
+                return this.validacniChybyField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.validacniChybyField, value) != true)) {
+                    this.validacniChybyField = value;
+                    this.RaisePropertyChanged("validacniChyby");
+                }
+            }
+        }
+    }
+
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.SerializableAttribute()]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="VratNemovitostiDleRizeniResponseType", Namespace="http://katastr.cuzk.cz/nv/types/v3.2")]
+    public partial class VratNemovitostiDleRizeniResponseType : BaseResponseType {
+    }
+
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.SerializableAttribute()]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="VratUdajeKRizeniVResponseType", Namespace="http://katastr.cuzk.cz/nv/types/v3.2")]
+    public partial class VratUdajeKRizeniVResponseType : BaseResponseType {
+    }
+
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.SerializableAttribute()]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="ciselnik", Namespace="http://katastr.cuzk.cz/nv/types/v3.2")]
+    public partial class ciselnik : object, global::System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [global::System.NonSerializedAttribute()]
+        private global::System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+    }
 }
